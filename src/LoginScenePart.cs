@@ -15,7 +15,7 @@ namespace LoginScene
     {
       GameProcessor.Instance.BreakNet();
 
-      CoroutineMgrUtil.Instance.StartCoroutine(LoadLoadScene());
+      CoroutineMgrUtil.Instance.StartCoroutine(LoadLoginScene());
     }
 
     public override void Quit(System.Action finishCb)
@@ -29,7 +29,7 @@ namespace LoginScene
     }
 
     private static System.Collections.IEnumerator
-      LoadLoadScene()
+      LoadLoginScene()
     {
       // Defers the load a frame so Enter returns first.
       yield return null;
